@@ -2,7 +2,7 @@
 // constructor FormatCache calls and nothing more.
 namespace Microsoft.FSharp.Core.PrintfImpl {
     public class PrintfInfo {
-        public PrintfInfo(bool addNewLine, object prefix, bool hasFormat) {
+        public PrintfInfo(bool first, object second, bool third) {
         }
     }
 }
