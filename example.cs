@@ -1,4 +1,4 @@
-#:project 001_Target2Stress/Target2Stress.csproj
+#:project Target2Stress/Target2Stress.csproj
 using Target2Stress;
 
 var fs = new StressFS();
